@@ -1,3 +1,5 @@
+using static System.Console;
+
 // Only a build stamp with this exact name gets checked.
 if (Version.Name != "release-01-sample-user")
 {

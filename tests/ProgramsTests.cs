@@ -17,6 +17,7 @@ public class ProgramsTests
     [InlineData("09.ArrayLength", "I created an array with 3 names.\nI have the same exact names in another array\nEnd of program\n")]
     [InlineData("10.CreateAndIterateArrayOfNames", "5\n")]
     [InlineData("11.TestVersion", "release-10-midyear\n")]
+    [InlineData("BDF", "The submission is for the wrong challenge.\n")]
     public void ProgramPrintsWhatItsCodeComputes(string exercise, string expected)
     {
         string src = Path.Combine(Path.GetDirectoryName(SourceFile())!, "..", "src");
