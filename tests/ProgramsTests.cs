@@ -20,12 +20,12 @@ public class ProgramsTests
     [InlineData("BDF", "The submission is for the wrong challenge.\n")]
     public void ProgramPrintsWhatItsCodeComputes(string exercise, string expected)
     {
-        string src = Path.Combine(Path.GetDirectoryName(SourceFile())!, "..", "src");
+        string src = Path.Combine(Path.GetDirectoryName(SourceFile()), "..", "src");
         var start = new ProcessStartInfo("dotnet", $"run --project \"{src}\" -p:Exercise={exercise} -clp:ErrorsOnly")
         {
             RedirectStandardOutput = true
         };
-        using var process = Process.Start(start)!;
+        using var process = Process.Start(start);
         string output = process.StandardOutput.ReadToEnd();
         process.WaitForExit();
         Assert.Equal(0, process.ExitCode);
