@@ -3,7 +3,7 @@ using static System.Console;
 // Only a build stamp with this exact name gets checked.
 if (Version.Name != "release-01-sample-user")
 {
-    WriteLine($"The submission is for the wrong challenge.");
+    WriteLine("The submission is for the wrong challenge.");
 }
 else
 {
@@ -12,8 +12,7 @@ else
     string[] varNames = { " number", " age", " var2", " var3" };
     string[] varTypes = { "int", "double", "double", "double" };
     string code = System.IO.File.ReadAllText("./02_Arrays/02.Variables_and_types.cs");
-    // Bound 4 must equal both arrays' lengths.
-    for (int i = 0; i < 4; ++i)
+    for (int i = 0; i < varNames.Length; ++i)
     { // Comprueba si hay una línea igual a la solución
         if (!code.Contains(varTypes[i] + varNames[i]))
         {
@@ -24,7 +23,7 @@ else
             ++matches;
         }
     }
-    if (matches == 4)
+    if (matches == varNames.Length)
     {
         WriteLine("Okay.");
     }
